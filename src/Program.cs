@@ -15,11 +15,9 @@ namespace RalviRio.TalleZa
 
 				// The entry point must be a public static method taking the argument array and a
 				// bool; its return value is unboxed to int and becomes the process exit code.
-				int result = (int)assembly.GetType( "TalleZaEntryPoint", true )
+				return (int)assembly.GetType( "TalleZaEntryPoint", true )
 					.InvokeMember( "EntryPoint", BindingFlags.InvokeMethod | BindingFlags.Static | BindingFlags.Public,
 							null, null, new object[ ] { args, false } );
-
-				return result;
 			}
 			catch( Exception ex )
 			{
