@@ -8,7 +8,7 @@ namespace RalviRio.TalleZa
 			try
 			{
 				string location = typeof( Program ).Assembly.GetModules()[ 0 ].FullyQualifiedName;
-				string directoryName = System.IO.Path.GetDirectoryName( location );
+				string directoryName = Path.GetDirectoryName( location );
 				// The main assembly is resolved from the launcher's own folder rather than the
 				// working directory, so the launcher works when invoked from any path.
 				Assembly assembly = Assembly.LoadFrom( Path.Combine( directoryName, "RalviRio.exe" ) );
